@@ -78,9 +78,11 @@ public class AAFQMenu : MonoBehaviour
 			// entry. Lines 1 and 2 of jp.txt and cn.txt pair by index, so both files must keep the
 			// same line order.
 			JP_UI = sr.ReadToEnd().Split(new String[]{"\r\n"}, StringSplitOptions.None);
+			sr.Close();
 			file = thisExe.GetManifestResourceStream("cn.txt");
 			sr = new StreamReader(file);
 			CN_UI = sr.ReadToEnd().Split(new String[]{"\r\n"}, StringSplitOptions.None);
+			sr.Close();
 			// Indexes CN_UI by the JP_UI count, so cn.txt needs at least as many lines as jp.txt.
 			for(int i = 0; i < JP_UI.Length; i++){
 				// "[r]" and "[n]" in the files stand for carriage return and newline, so
